@@ -89,14 +89,14 @@ namespace DocToRtfAndRtfTodoc.Tests
         {
             TextBox path = Find<TextBox>(box);
 
-            path.Text = Make(otherExtension);
+            path.Text = Path.Combine(dir, otherExtension);
             Assert.Equal("Incorrect file specified", Click(convert));
             Assert.Equal(Path.Combine(dir, otherExtension), path.Text);
 
             path.Text = Path.Combine(dir, missing);
             Assert.Equal("FileAlreadyInUse", Click(convert));
             Assert.Equal(Path.Combine(dir, missing), path.Text);
-            Assert.Single(Directory.GetFiles(dir));
+            Assert.Empty(Directory.GetFiles(dir));
         }
 
         [Fact]
