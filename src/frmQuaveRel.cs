@@ -54,7 +54,7 @@ namespace DocToRtfAndRtfTodoc
             // The whole path is lowercased before the swap, so "C:\Work\Report.DOC" is saved as
             // "c:\work\report.rtf" in the same folder. Windows paths ignore case, so the file
             // still lands beside the original.
-            object savas = filename.ToString().ToLower().Replace(".doc", ".rtf");
+            object savas = Path.ChangeExtension(filename.ToString().ToLower(), ".rtf");
 
             // Passing Missing for an optional COM parameter tells Word to use its own default for
             // that argument. Quit takes three such arguments and Open takes fifteen after the file
@@ -92,49 +92,58 @@ namespace DocToRtfAndRtfTodoc
                 return;
             }
 
-            // The probe stream above is already closed, so Word can take the file itself. In a
-            // fresh instance this is the only document, which is why ActiveDocument below refers
-            // to it.
-            app.Documents.Open(
-                ref filename,
-                ref paramMissing,
-                ref paramMissing2,
-                ref paramMissing3,
-                ref paramMissing4,
-                ref paramMissing5,
-                ref paramMissing6, 
-                ref paramMissing7,
-                ref paramMissing8,
-                ref paramMissing9,
-                ref paramMissing10, 
-                ref paramMissing11, 
-                ref paramMissing12,
-                ref paramMissing13,
-                ref paramMissing14,
-                ref paramMissing15);
+            try
+            {
+                // The probe stream above is already closed, so Word can take the file itself. In a
+                // fresh instance this is the only document, which is why ActiveDocument below refers
+                // to it.
+                app.Documents.Open(
+                    ref filename,
+                    ref paramMissing,
+                    ref paramMissing2,
+                    ref paramMissing3,
+                    ref paramMissing4,
+                    ref paramMissing5,
+                    ref paramMissing6, 
+                    ref paramMissing7,
+                    ref paramMissing8,
+                    ref paramMissing9,
+                    ref paramMissing10, 
+                    ref paramMissing11, 
+                    ref paramMissing12,
+                    ref paramMissing13,
+                    ref paramMissing14,
+                    ref paramMissing15);
 
-            // The format is set explicitly, so the output type does not depend on the extension in
-            // savas.
-            object FormatRtf = Word.WdSaveFormat.wdFormatRTF;
+                // The format is set explicitly, so the output type does not depend on the extension in
+                // savas.
+                object FormatRtf = Word.WdSaveFormat.wdFormatRTF;
            
-            // SaveAs writes a new file at savas and leaves the source file unchanged.
-            app.ActiveDocument.SaveAs(
-                ref savas,
-                ref FormatRtf,
-                ref paramMissing,
-                ref paramMissing2,
-                ref paramMissing3, 
-                ref paramMissing4,
-                ref paramMissing5,
-                ref paramMissing6, 
-                ref paramMissing7,
-                ref paramMissing8,
-                ref paramMissing9,
-                ref paramMissing10, 
-                ref paramMissing11,
-                ref paramMissing12, 
-                ref paramMissing13, 
-                ref paramMissing14);
+                // SaveAs writes a new file at savas and leaves the source file unchanged.
+                app.ActiveDocument.SaveAs(
+                    ref savas,
+                    ref FormatRtf,
+                    ref paramMissing,
+                    ref paramMissing2,
+                    ref paramMissing3, 
+                    ref paramMissing4,
+                    ref paramMissing5,
+                    ref paramMissing6, 
+                    ref paramMissing7,
+                    ref paramMissing8,
+                    ref paramMissing9,
+                    ref paramMissing10, 
+                    ref paramMissing11,
+                    ref paramMissing12, 
+                    ref paramMissing13, 
+                    ref paramMissing14);
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("An error occurred while converting the file. This could be because the file is damaged or protected, or the converted file cannot be written. Please check the file and try again", "File converter error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                app.Quit(ref oMissing, ref oMissing, ref oMissing);
+                return;
+            }
 
             // Quit is called only after SaveAs returns, so the new file is complete before Word
             // closes.
@@ -167,11 +176,21 @@ namespace DocToRtfAndRtfTodoc
                 return;
             }
 
-            Word.Application app = new Word.Application();
+            Word.Application app = null;
+
+            try
+            {
+                app = new Word.Application();
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("An error occured! This could be because MS Office is not installed. Please install MS Office and try again", "File converter error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
 
             object filename = txt_RtfFilePath.Text;
             // For example, "Letter.RTF" becomes "letter.doc" beside the source.
-            object savas = txt_RtfFilePath.Text.ToLower().Replace(".rtf", ".doc");
+            object savas = Path.ChangeExtension(txt_RtfFilePath.Text.ToLower(), ".doc");
 
             object oMissing = System.Reflection.Missing.Value;
             object paramMissing = Type.Missing;
@@ -203,44 +222,53 @@ namespace DocToRtfAndRtfTodoc
                 return;
             }
 
-            app.Documents.Open(
-                ref filename,
-                ref paramMissing,
-                ref paramMissing2,
-                ref paramMissing3, 
-                ref paramMissing4,
-                ref paramMissing5,
-                ref paramMissing6, 
-                ref paramMissing7, 
-                ref paramMissing8,
-                ref paramMissing9, 
-                ref paramMissing10, 
-                ref paramMissing11, 
-                ref paramMissing12,
-                ref paramMissing13, 
-                ref paramMissing14, 
-                ref paramMissing15);
+            try
+            {
+                app.Documents.Open(
+                    ref filename,
+                    ref paramMissing,
+                    ref paramMissing2,
+                    ref paramMissing3, 
+                    ref paramMissing4,
+                    ref paramMissing5,
+                    ref paramMissing6, 
+                    ref paramMissing7, 
+                    ref paramMissing8,
+                    ref paramMissing9, 
+                    ref paramMissing10, 
+                    ref paramMissing11, 
+                    ref paramMissing12,
+                    ref paramMissing13, 
+                    ref paramMissing14, 
+                    ref paramMissing15);
 
-            // wdFormatDocument is used for the ".doc" name built above.
-            object FormatDoc = Word.WdSaveFormat.wdFormatDocument;
+                // wdFormatDocument is used for the ".doc" name built above.
+                object FormatDoc = Word.WdSaveFormat.wdFormatDocument;
             
-            app.ActiveDocument.SaveAs(
-                ref savas,
-                ref FormatDoc,
-                ref paramMissing,
-                ref paramMissing2, 
-                ref paramMissing3, 
-                ref paramMissing4, 
-                ref paramMissing5,
-                ref paramMissing6, 
-                ref paramMissing7, 
-                ref paramMissing8, 
-                ref paramMissing9,
-                ref paramMissing10, 
-                ref paramMissing11, 
-                ref paramMissing12, 
-                ref paramMissing13, 
-                ref paramMissing14);
+                app.ActiveDocument.SaveAs(
+                    ref savas,
+                    ref FormatDoc,
+                    ref paramMissing,
+                    ref paramMissing2, 
+                    ref paramMissing3, 
+                    ref paramMissing4, 
+                    ref paramMissing5,
+                    ref paramMissing6, 
+                    ref paramMissing7, 
+                    ref paramMissing8, 
+                    ref paramMissing9,
+                    ref paramMissing10, 
+                    ref paramMissing11, 
+                    ref paramMissing12, 
+                    ref paramMissing13, 
+                    ref paramMissing14);
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("An error occurred while converting the file. This could be because the file is damaged or protected, or the converted file cannot be written. Please check the file and try again", "File converter error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                app.Quit(ref oMissing, ref oMissing, ref oMissing);
+                return;
+            }
 
             app.Quit(ref oMissing, ref oMissing, ref oMissing);
 
@@ -282,7 +310,7 @@ namespace DocToRtfAndRtfTodoc
             object filename = txt_DOCXFilePath.Text;
             // For example, "D:\Memo.DOCX" gives "d:\memo.rtf". This button's check requires
             // ".docx", so the ".doc" button never receives these files.
-            object savas = filename.ToString().ToLower().Replace(".docx", ".rtf");
+            object savas = Path.ChangeExtension(filename.ToString().ToLower(), ".rtf");
 
             object oMissing = System.Reflection.Missing.Value;
             object paramMissing = Type.Missing;
@@ -313,44 +341,53 @@ namespace DocToRtfAndRtfTodoc
                 return;
             }
 
-            app.Documents.Open(
-                ref filename,
-                ref paramMissing,
-                ref paramMissing2,
-                ref paramMissing3, 
-                ref paramMissing4,
-                ref paramMissing5,
-                ref paramMissing6, 
-                ref paramMissing7, 
-                ref paramMissing8,
-                ref paramMissing9, 
-                ref paramMissing10,
-                ref paramMissing11, 
-                ref paramMissing12, 
-                ref paramMissing13, 
-                ref paramMissing14, 
-                ref paramMissing15);
+            try
+            {
+                app.Documents.Open(
+                    ref filename,
+                    ref paramMissing,
+                    ref paramMissing2,
+                    ref paramMissing3, 
+                    ref paramMissing4,
+                    ref paramMissing5,
+                    ref paramMissing6, 
+                    ref paramMissing7, 
+                    ref paramMissing8,
+                    ref paramMissing9, 
+                    ref paramMissing10,
+                    ref paramMissing11, 
+                    ref paramMissing12, 
+                    ref paramMissing13, 
+                    ref paramMissing14, 
+                    ref paramMissing15);
 
-            object FormatRtf = Word.WdSaveFormat.wdFormatRTF;
+                object FormatRtf = Word.WdSaveFormat.wdFormatRTF;
 
             
-            app.ActiveDocument.SaveAs(
-                ref savas,
-                ref FormatRtf,
-                ref paramMissing,
-                ref paramMissing2,
-                ref paramMissing3, 
-                ref paramMissing4,
-                ref paramMissing5,
-                ref paramMissing6, 
-                ref paramMissing7,
-                ref paramMissing8,
-                ref paramMissing9, 
-                ref paramMissing10, 
-                ref paramMissing11,
-                ref paramMissing12, 
-                ref paramMissing13, 
-                ref paramMissing14);
+                app.ActiveDocument.SaveAs(
+                    ref savas,
+                    ref FormatRtf,
+                    ref paramMissing,
+                    ref paramMissing2,
+                    ref paramMissing3, 
+                    ref paramMissing4,
+                    ref paramMissing5,
+                    ref paramMissing6, 
+                    ref paramMissing7,
+                    ref paramMissing8,
+                    ref paramMissing9, 
+                    ref paramMissing10, 
+                    ref paramMissing11,
+                    ref paramMissing12, 
+                    ref paramMissing13, 
+                    ref paramMissing14);
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("An error occurred while converting the file. This could be because the file is damaged or protected, or the converted file cannot be written. Please check the file and try again", "File converter error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                app.Quit(ref oMissing, ref oMissing, ref oMissing);
+                return;
+            }
 
             app.Quit(ref oMissing, ref oMissing, ref oMissing);
 
@@ -377,11 +414,21 @@ namespace DocToRtfAndRtfTodoc
                 return;
             }
 
-            Word.Application app = new Word.Application();
+            Word.Application app = null;
+
+            try
+            {
+                app = new Word.Application();
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("An error occured! This could be because MS Office is not installed. Please install MS Office and try again", "File converter error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
 
             object filename = txt_RTFFilePath2.Text;
             // For example, "Notes.RTF" becomes "notes.docx" beside the source.
-            object savas = filename.ToString().ToLower().Replace(".rtf", ".docx");
+            object savas = Path.ChangeExtension(filename.ToString().ToLower(), ".docx");
 
             object oMissing = System.Reflection.Missing.Value;
             object paramMissing = Type.Missing;
@@ -411,45 +458,54 @@ namespace DocToRtfAndRtfTodoc
                 return;
             }
 
-            app.Documents.Open(
-                ref filename,
-                ref paramMissing,
-                ref paramMissing2, 
-                ref paramMissing3,
-                ref paramMissing4, 
-                ref paramMissing5,
-                ref paramMissing6,
-                ref paramMissing7, 
-                ref paramMissing8,
-                ref paramMissing9, 
-                ref paramMissing10,
-                ref paramMissing11, 
-                ref paramMissing12, 
-                ref paramMissing13,
-                ref paramMissing14, 
-                ref paramMissing15);
+            try
+            {
+                app.Documents.Open(
+                    ref filename,
+                    ref paramMissing,
+                    ref paramMissing2, 
+                    ref paramMissing3,
+                    ref paramMissing4, 
+                    ref paramMissing5,
+                    ref paramMissing6,
+                    ref paramMissing7, 
+                    ref paramMissing8,
+                    ref paramMissing9, 
+                    ref paramMissing10,
+                    ref paramMissing11, 
+                    ref paramMissing12, 
+                    ref paramMissing13,
+                    ref paramMissing14, 
+                    ref paramMissing15);
 
-            // wdFormatDocumentDefault is used here instead of wdFormatDocument, which the ".doc"
-            // conversion uses.
-            object FormatDocx = Word.WdSaveFormat.wdFormatDocumentDefault;
+                // wdFormatDocumentDefault is used here instead of wdFormatDocument, which the ".doc"
+                // conversion uses.
+                object FormatDocx = Word.WdSaveFormat.wdFormatDocumentDefault;
 
-            app.ActiveDocument.SaveAs(
-                ref savas,
-                ref FormatDocx,
-                ref paramMissing,
-                ref paramMissing2, 
-                ref paramMissing3, 
-                ref paramMissing4, 
-                ref paramMissing5,
-                ref paramMissing6,
-                ref paramMissing7, 
-                ref paramMissing8,
-                ref paramMissing9, 
-                ref paramMissing10, 
-                ref paramMissing11,
-                ref paramMissing12, 
-                ref paramMissing13, 
-                ref paramMissing14);
+                app.ActiveDocument.SaveAs(
+                    ref savas,
+                    ref FormatDocx,
+                    ref paramMissing,
+                    ref paramMissing2, 
+                    ref paramMissing3, 
+                    ref paramMissing4, 
+                    ref paramMissing5,
+                    ref paramMissing6,
+                    ref paramMissing7, 
+                    ref paramMissing8,
+                    ref paramMissing9, 
+                    ref paramMissing10, 
+                    ref paramMissing11,
+                    ref paramMissing12, 
+                    ref paramMissing13, 
+                    ref paramMissing14);
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("An error occurred while converting the file. This could be because the file is damaged or protected, or the converted file cannot be written. Please check the file and try again", "File converter error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                app.Quit(ref oMissing, ref oMissing, ref oMissing);
+                return;
+            }
 
             app.Quit(ref oMissing, ref oMissing, ref oMissing);
 

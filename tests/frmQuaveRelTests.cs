@@ -85,7 +85,7 @@ namespace DocToRtfAndRtfTodoc.Tests
         [InlineData("txt_DOCXFilePath", "btn_ConvertToRTF2", "report.doc", "missing.docx")]
         [InlineData("txt_RtfFilePath", "btn_ConvertToDOC", "report.txt", "missing.rtf")]
         [InlineData("txt_RTFFilePath2", "btn_ConvertToDOCX", "report.doc", "missing.rtf")]
-        public void ConvertWarnsAndKeepsAWrongOrUnopenablePath(string box, string convert, string otherExtension, string missing)
+        public void ConvertWarnsAndKeepsAWrongUnopenableOrDamagedPath(string box, string convert, string otherExtension, string missing)
         {
             TextBox path = Find<TextBox>(box);
 
@@ -97,6 +97,13 @@ namespace DocToRtfAndRtfTodoc.Tests
             Assert.Equal("FileAlreadyInUse", Click(convert));
             Assert.Equal(Path.Combine(dir, missing), path.Text);
             Assert.Empty(Directory.GetFiles(dir));
+
+            string damaged = Make("damaged" + Path.GetExtension(missing));
+            File.WriteAllBytes(damaged, File.ReadAllBytes(damaged).Take(10).ToArray());
+            path.Text = damaged;
+            Assert.Equal("File converter error", Click(convert));
+            Assert.Equal(damaged, path.Text);
+            Assert.Equal(new[] { damaged }, Directory.GetFiles(dir));
         }
 
         [Fact]
