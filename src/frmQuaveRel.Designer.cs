@@ -299,7 +299,7 @@ namespace DocToRtfAndRtfTodoc
             this.lblTitleBar.Size = new System.Drawing.Size(261, 16);
             this.lblTitleBar.TabIndex = 18;
             this.lblTitleBar.Text = " DOC/DOCX, RTF Conversion Utility";
-            this.lblTitleBar.MouseDown += new System.Windows.Forms.MouseEventHandler(this.label1_MouseDown);
+            this.lblTitleBar.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblTitleBar_MouseDown);
             // 
             // pbClose
             // 

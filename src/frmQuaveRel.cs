@@ -539,7 +539,7 @@ namespace DocToRtfAndRtfTodoc
             clMoveWindow.frmMouseDown_Event(sender, e, this.Handle);
         }
 
-        private void label1_MouseDown(object sender, MouseEventArgs e)
+        private void lblTitleBar_MouseDown(object sender, MouseEventArgs e)
         {
             // This wiring mirrors the form's MouseDown, so the title label reacts the same way as
             // the form.
